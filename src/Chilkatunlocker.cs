@@ -82,29 +82,32 @@ namespace ChilkatUnlocker
         /// <summary>
         /// CHILKAT 数字签名组件生成公钥和私钥
         /// </summary>
-        public void generateKeyPair()
+        /// <returns>The public and the private key in XML format, in that order; null when the unlock or
+        /// the generation fails.</returns>
+        public string[] generateKeyPair()
         {
             Rsa rsa = new Rsa();
             // A fresh Rsa object must be unlocked before GenerateKey; on failure the method
-            // returns without any feedback to the caller.
+            // returns null.
             bool success = rsa.UnlockComponent(ConstantValue.CHILKAT_RSA_UNLOCK_CODE);
             if (!success)
             {
-                return;
+                return null;
             }
              // Create a 1024-bit RSA public/private keypair:
             success = rsa.GenerateKey(1024);
-            // On a failed generation nothing is exported and no error is reported.
+            // On a failed generation nothing is exported and null is returned.
             if (!success)
             {
-                return;
+                return null;
             }
              // This is how to get the public key in XML format:
              // (ExportPublicKey should be called 
 	         // before calling ExportPrivateKey.)
-            rsa.ExportPublicKey();
+            string publicKeyXml = rsa.ExportPublicKey();
              // This is how to get the private key in XML format:
-            rsa.ExportPrivateKey();
+            string privateKeyXml = rsa.ExportPrivateKey();
+            return new string[] { publicKeyXml, privateKeyXml };
         }
 
         /// <summary>

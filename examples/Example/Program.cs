@@ -17,7 +17,7 @@ namespace Example
             Console.WriteLine("Gzip: " + unlocker.unlockComponent(new Gzip()));
             Console.WriteLine("Crypt2: " + unlocker.unlockComponent(new Crypt2()));
             Console.WriteLine("Rsa: " + unlocker.unlockComponent(new Rsa()));
-            unlocker.generateKeyPair();
+            Console.WriteLine("Key pair made: " + (unlocker.generateKeyPair() != null));
             Console.WriteLine("Public key: " + unlocker.publicKey());
             Console.WriteLine("Private key: " + unlocker.privateKey());
         }

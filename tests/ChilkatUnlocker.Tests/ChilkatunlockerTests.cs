@@ -30,7 +30,7 @@ namespace ChilkatUnlocker.Tests
         [Fact]
         public void GenerateKeyPairStopsAtTheRefusedUnlock()
         {
-            Assert.Null(Record.Exception(() => unlocker.generateKeyPair()));
+            Assert.Null(unlocker.generateKeyPair());
         }
 
         [Fact]
